@@ -29,6 +29,12 @@ namespace Godot
 		public static SummerAppsInstance Singleton => singleton ?? (singleton = (SummerAppsInstance)Godot.NativeInterop.InteropUtils.EngineGetSingleton(nameof(SummerApps)));
 		public delegate void MessageReceivedEventHandler(string appId, Godot.Collections.Dictionary message);
 
+		public static event MessageReceivedEventHandler MessageReceived
+		{
+			add => Singleton.Connect(SignalName.MessageReceived, new Godot.Callable(value, MessageReceivedTrampoline));
+			remove => Singleton.Disconnect(SignalName.MessageReceived, new Godot.Callable(value, MessageReceivedTrampoline));
+		}
+
 		/// <summary>
 		/// Sends [param message] to the mod identified by [param app_id]. Returns [constant OK] on success.
 		/// </summary>
@@ -92,6 +98,11 @@ namespace Godot
 			Godot.Callable.ThrowIfArgCountMismatch(args, 2, "args");
 			((MessageReceivedEventHandler)delegateObj)(Godot.NativeInterop.VariantUtils.ConvertTo<string>(ref args[0]), Godot.NativeInterop.VariantUtils.ConvertTo<Godot.Collections.Dictionary>(ref args[1]));
 			ret = default;
+		}
+		public event MessageReceivedEventHandler MessageReceived
+		{
+			add => Connect(SignalName.MessageReceived, new Godot.Callable(value, MessageReceivedTrampoline));
+			remove => Disconnect(SignalName.MessageReceived, new Godot.Callable(value, MessageReceivedTrampoline));
 		}
 		protected void EmitSignalMessageReceived(string appId, Godot.Collections.Dictionary message)
 		{
@@ -177,6 +188,7 @@ namespace Godot
 		}
 		private static readonly global::System.Type CachedType = typeof(SummerModExtension);
 		private static readonly StringName NativeName = "SummerModExtension";
+		private static readonly unsafe delegate* unmanaged<System.IntPtr> NativeCtor;
 		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		private static readonly System.IntPtr MethodBind0 = Godot.GodotObject.ClassDB_get_method_with_compatibility(NativeName, MethodName.SetConfiguration, 4155329257);
 		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]

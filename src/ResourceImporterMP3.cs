@@ -11,6 +11,7 @@ namespace Godot
         /// </summary>
         private static readonly Type CachedType;
         private static readonly StringName NativeName;
+        private static readonly unsafe delegate* unmanaged<IntPtr> NativeCtor;
 
         public unsafe ResourceImporterMP3() : this(true)
         {

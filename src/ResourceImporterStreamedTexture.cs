@@ -11,6 +11,7 @@ public partial class ResourceImporterStreamedTexture : ResourceImporter
     /// </summary>
     private static readonly Type CachedType;
     private static readonly StringName NativeName;
+    private static readonly unsafe delegate* unmanaged<IntPtr> NativeCtor;
 
     public unsafe ResourceImporterStreamedTexture() : this(true)
     {

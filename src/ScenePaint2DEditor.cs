@@ -60,6 +60,12 @@ namespace Godot
             ret = default;
         }
 
+        public event ScenePaintedEventHandler ScenePainted
+        {
+            add => Connect(SignalName.ScenePainted, new Callable(value, ScenePaintedTrampoline));
+            remove => Disconnect(SignalName.ScenePainted, new Callable(value, ScenePaintedTrampoline));
+        }
+
         /// <summary>
         /// The node is passed as a GodotObject, giving the one argument that the trampoline checks
         /// for.

@@ -8,6 +8,7 @@ namespace Godot
 		/// </summary>
 		private static readonly System.Type CachedType;
 		private static readonly global::Godot.StringName NativeName;
+		private static readonly unsafe delegate* unmanaged<nint> NativeCtor;
 		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
 		private static readonly nint MethodBind0;
 		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]

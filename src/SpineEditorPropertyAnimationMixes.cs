@@ -12,6 +12,7 @@ namespace Godot
 		/// Cached name for the 'SpineEditorPropertyAnimationMixes' class.
 		/// </summary>
 		private static readonly StringName NativeName = "SpineEditorPropertyAnimationMixes";
+		private static readonly unsafe delegate* unmanaged<IntPtr> NativeCtor;
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Name is part of public API, added before naming conventions were standardized.")]
 		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		private static readonly IntPtr MethodBind0 = GodotObject.ClassDB_get_method(NativeName, SpineEditorPropertyAnimationMixes.MethodName.AddMix);
@@ -39,7 +40,7 @@ namespace Godot
 		{
 			unsafe
 			{
-				_ConstructAndInitialize(NativeCtor, NativeName, CachedType, false);
+				ConstructAndInitialize(NativeCtor, NativeName, CachedType, false);
 			}
 		}
 

@@ -7,6 +7,7 @@ namespace Godot;
 public partial class SummerModProject : Resource {
 	private static readonly System.Type CachedType;
 	private static readonly StringName NativeName;
+	private static readonly unsafe delegate* unmanaged<nint> NativeCtor;
 
 	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 	private static readonly nint MethodBind0;
