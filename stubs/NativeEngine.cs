@@ -70,8 +70,8 @@ namespace Godot
             Add("SummerItemMod", "Resource");
             Add("SummerModSceneSurface", "Resource");
             NativeSummerApps.Register(Add("SummerApps", "Object"));
-            Add("SummerModExtension", "Resource");
-            Add("SummerModProject", "Resource");
+            NativeSummerModExtension.Register(Add("SummerModExtension", "Resource"));
+            NativeSummerModProject.Register(Add("SummerModProject", "Resource"));
             Add("SpacesRuntime", "Object");
             Add("ScenePaint2DEditor", "Control");
             Add("SpineEditorPropertyAnimationMixes", "EditorProperty");
