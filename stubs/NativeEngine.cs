@@ -18,6 +18,8 @@ namespace Godot
         public readonly List<(string Signal, Callable Callable)> Connections = new();
         public GodotObject Wrapper;
         public bool Freed;
+        /// <summary>State a class keeps on the native side beside its properties.</summary>
+        public object Data;
 
         public NativeObject() => Handle = GCHandle.ToIntPtr(GCHandle.Alloc(this));
 
@@ -72,7 +74,7 @@ namespace Godot
             NativeSummerApps.Register(Add("SummerApps", "Object"));
             NativeSummerModExtension.Register(Add("SummerModExtension", "Resource"));
             NativeSummerModProject.Register(Add("SummerModProject", "Resource"));
-            Add("SpacesRuntime", "Object");
+            NativeSpacesRuntime.Register(Add("SpacesRuntime", "Object"));
             Add("ScenePaint2DEditor", "Control");
             Add("SpineEditorPropertyAnimationMixes", "EditorProperty");
         }
