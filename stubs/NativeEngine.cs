@@ -75,8 +75,8 @@ namespace Godot
             NativeSummerModExtension.Register(Add("SummerModExtension", "Resource"));
             NativeSummerModProject.Register(Add("SummerModProject", "Resource"));
             NativeSpacesRuntime.Register(Add("SpacesRuntime", "Object"));
-            Add("ScenePaint2DEditor", "Control");
-            Add("SpineEditorPropertyAnimationMixes", "EditorProperty");
+            NativeScenePaint2DEditor.Register(Add("ScenePaint2DEditor", "Control"));
+            NativeSpineEditorPropertyAnimationMixes.Register(Add("SpineEditorPropertyAnimationMixes", "EditorProperty"));
         }
 
         private static NativeClass Add(string name, string parent) =>
