@@ -35,32 +35,31 @@ namespace Godot
             return error;
         }
 
-        public static Error Done(NativeObject self)
-        {
-            self.Props["last_error"] = "";
-            return Error.Ok;
-        }
-
-        /// <summary>Writes a zip of one JSON entry and the named files; a file that can't be written gives FileCantWrite.</summary>
-        public static Error WriteZip(NativeObject self, string path, string jsonName, object json, IEnumerable<string> files)
+        /// <summary>Runs write: a file that can't be written gives FileCantWrite, success clears the last error.</summary>
+        public static Error Write(NativeObject self, string path, Action write)
         {
             try
             {
-                using (var zip = new ZipArchive(File.Create(path), ZipArchiveMode.Create))
-                {
-                    if (jsonName != null)
-                        using (var writer = new StreamWriter(zip.CreateEntry(jsonName).Open()))
-                            writer.Write(JsonSerializer.Serialize(json));
-                    foreach (var file in files)
-                        zip.CreateEntryFromFile(file, Path.GetFileName(file));
-                }
-                return Done(self);
+                write();
             }
             catch (Exception e) when (e is IOException or UnauthorizedAccessException)
             {
                 return Fail(self, Error.FileCantWrite, $"cannot write {path}: {e.Message}");
             }
+            self.Props["last_error"] = "";
+            return Error.Ok;
         }
+
+        /// <summary>Writes a zip of one JSON entry (none when jsonName is null) and the named files.</summary>
+        public static Error WriteZip(NativeObject self, string path, string jsonName, object json, IEnumerable<string> files) => Write(self, path, () =>
+        {
+            using var zip = new ZipArchive(File.Create(path), ZipArchiveMode.Create);
+            if (jsonName != null)
+                using (var writer = new StreamWriter(zip.CreateEntry(jsonName).Open()))
+                    writer.Write(JsonSerializer.Serialize(json));
+            foreach (var file in files)
+                zip.CreateEntryFromFile(file, Path.GetFileName(file));
+        });
     }
 
     internal static class NativeSummerModExtension
@@ -93,16 +92,11 @@ namespace Godot
         {
             if (path == "")
                 return NativeSummerResult.Fail(self, Error.InvalidParameter, "create_script: the path is empty");
-            try
+            return NativeSummerResult.Write(self, path, () =>
             {
                 File.WriteAllText(path, "extends Node\n");
-            }
-            catch (Exception e) when (e is IOException or UnauthorizedAccessException)
-            {
-                return NativeSummerResult.Fail(self, Error.FileCantWrite, $"cannot write {path}: {e.Message}");
-            }
-            self.Props["script_path"] = path;
-            return NativeSummerResult.Done(self);
+                self.Props["script_path"] = path;
+            });
         }
 
         private static Error ExportPackage(NativeObject self, string path)
