@@ -41,9 +41,9 @@ namespace Godot
 		public static Godot.Error Send(string appId, Godot.Collections.Dictionary message)
 		{
 			// A null message is replaced by a fresh empty Dictionary before marshalling, so the
-			// native side never receives a null dictionary; the native return value is widened to
-			// long and then cast to Godot.Error.
-			return (Godot.Error)(long)Godot.EditorNativeCalls.godot_icall_2_1344(MethodBind0, Godot.GodotObject.GetPtr((Godot.GodotObject)Singleton), appId, (Godot.NativeInterop.godot_dictionary)(message ?? new Godot.Collections.Dictionary()).NativeValue);
+			// native side never receives a null dictionary; the native return value is cast to
+			// Godot.Error.
+			return (Godot.Error)Godot.EditorNativeCalls.godot_icall_2_1344(MethodBind0, Godot.GodotObject.GetPtr(Singleton), appId, (message ?? new Godot.Collections.Dictionary()).NativeValue);
 		}
 		private static void MessageReceivedTrampoline(object delegateObj, Godot.NativeInterop.NativeVariantPtrArgs args, out Godot.NativeInterop.godot_variant ret)
 		{
@@ -89,7 +89,7 @@ namespace Godot
 		{
 			// Same contract as the static Send: a null message becomes an empty Dictionary, and
 			// the result is the native error code cast to Godot.Error.
-			return (Godot.Error)(long)Godot.EditorNativeCalls.godot_icall_2_1344(MethodBind0, Godot.GodotObject.GetPtr((Godot.GodotObject)this), appId, (Godot.NativeInterop.godot_dictionary)(message ?? new Godot.Collections.Dictionary()).NativeValue);
+			return (Godot.Error)Godot.EditorNativeCalls.godot_icall_2_1344(MethodBind0, Godot.GodotObject.GetPtr(this), appId, (message ?? new Godot.Collections.Dictionary()).NativeValue);
 		}
 		private static void MessageReceivedTrampoline(object delegateObj, Godot.NativeInterop.NativeVariantPtrArgs args, out Godot.NativeInterop.godot_variant ret)
 		{
@@ -241,13 +241,13 @@ namespace Godot
 		{
 			// A null configuration is replaced by an empty Dictionary, so passing null clears the
 			// configuration rather than leaving it unchanged.
-			Godot.NativeCalls.godot_icall_1_147(MethodBind0, Godot.GodotObject.GetPtr((Godot.GodotObject)this), (Godot.NativeInterop.godot_dictionary)(value ?? new Godot.Collections.Dictionary()).NativeValue);
+			Godot.NativeCalls.godot_icall_1_147(MethodBind0, Godot.GodotObject.GetPtr(this), (value ?? new Godot.Collections.Dictionary()).NativeValue);
 		}
 
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public Godot.Collections.Dictionary GetConfiguration()
 		{
-			return Godot.NativeCalls.godot_icall_0_148(MethodBind1, Godot.GodotObject.GetPtr((Godot.GodotObject)this));
+			return Godot.NativeCalls.godot_icall_0_148(MethodBind1, Godot.GodotObject.GetPtr(this));
 		}
 
 		/// <summary>
@@ -257,13 +257,13 @@ namespace Godot
 		public void SetSurface(Godot.SummerModExtensionSurface value)
 		{
 			// GetPtr is applied to value, so a null surface is sent as a null pointer.
-			Godot.NativeCalls.godot_icall_1_56(MethodBind2, Godot.GodotObject.GetPtr((Godot.GodotObject)this), Godot.GodotObject.GetPtr((Godot.GodotObject)value));
+			Godot.NativeCalls.godot_icall_1_56(MethodBind2, Godot.GodotObject.GetPtr(this), Godot.GodotObject.GetPtr(value));
 		}
 
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public Godot.SummerModExtensionSurface GetSurface()
 		{
-			return (Godot.SummerModExtensionSurface)Godot.NativeCalls.godot_icall_0_87(MethodBind3, Godot.GodotObject.GetPtr((Godot.GodotObject)this));
+			return (Godot.SummerModExtensionSurface)Godot.NativeCalls.godot_icall_0_87(MethodBind3, Godot.GodotObject.GetPtr(this));
 		}
 
 		/// <summary>
@@ -272,13 +272,13 @@ namespace Godot
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public void SetScriptPath(string value)
 		{
-			Godot.NativeCalls.godot_icall_1_57(MethodBind4, Godot.GodotObject.GetPtr((Godot.GodotObject)this), value);
+			Godot.NativeCalls.godot_icall_1_57(MethodBind4, Godot.GodotObject.GetPtr(this), value);
 		}
 
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public string GetScriptPath()
 		{
-			return Godot.NativeCalls.godot_icall_0_58(MethodBind5, Godot.GodotObject.GetPtr((Godot.GodotObject)this));
+			return Godot.NativeCalls.godot_icall_0_58(MethodBind5, Godot.GodotObject.GetPtr(this));
 		}
 
 		/// <summary>
@@ -288,7 +288,7 @@ namespace Godot
 		{
 			// Validation messages come back as a managed string array converted from the native
 			// result.
-			return Godot.NativeCalls.godot_icall_0_132(MethodBind6, Godot.GodotObject.GetPtr((Godot.GodotObject)this));
+			return Godot.NativeCalls.godot_icall_0_132(MethodBind6, Godot.GodotObject.GetPtr(this));
 		}
 
 		/// <summary>
@@ -296,9 +296,9 @@ namespace Godot
 		/// </summary>
 		public Godot.Error CreateScript(string path)
 		{
-			// The native return value is widened to long and cast to Godot.Error; on failure,
+			// The native return value is cast to Godot.Error; on failure,
 			// GetLastError may hold the message.
-			return (Godot.Error)(long)Godot.NativeCalls.godot_icall_1_159(MethodBind7, Godot.GodotObject.GetPtr((Godot.GodotObject)this), path);
+			return (Godot.Error)Godot.NativeCalls.godot_icall_1_159(MethodBind7, Godot.GodotObject.GetPtr(this), path);
 		}
 
 		/// <summary>
@@ -308,7 +308,7 @@ namespace Godot
 		{
 			// Shares the call shape of CreateScript, differing only in the bind; call Validate
 			// first to see problems before exporting.
-			return (Godot.Error)(long)Godot.NativeCalls.godot_icall_1_159(MethodBind8, Godot.GodotObject.GetPtr((Godot.GodotObject)this), path);
+			return (Godot.Error)Godot.NativeCalls.godot_icall_1_159(MethodBind8, Godot.GodotObject.GetPtr(this), path);
 		}
 
 		/// <summary>
@@ -317,7 +317,7 @@ namespace Godot
 		public string GetLastError()
 		{
 			// Uses the same string-returning call shape as GetScriptPath.
-			return Godot.NativeCalls.godot_icall_0_58(MethodBind9, Godot.GodotObject.GetPtr((Godot.GodotObject)this));
+			return Godot.NativeCalls.godot_icall_0_58(MethodBind9, Godot.GodotObject.GetPtr(this));
 		}
 
 		/// <summary>
@@ -339,15 +339,15 @@ namespace Godot
 			/// <summary>
 			/// The configuration dictionary.
 			/// </summary>
-			public static readonly StringName Configuration = (StringName)"configuration";
+			public static readonly StringName Configuration = "configuration";
 			/// <summary>
 			/// Which [SummerModExtensionSurface] this mod fills in the Launcher.
 			/// </summary>
-			public static readonly StringName Surface = (StringName)"surface";
+			public static readonly StringName Surface = "surface";
 			/// <summary>
 			/// The script path of the mod.
 			/// </summary>
-			public static readonly StringName ScriptPath = (StringName)"script_path";
+			public static readonly StringName ScriptPath = "script_path";
 		}
 
 		public new class MethodName : global::Godot.Resource.MethodName {

@@ -21,7 +21,7 @@ namespace Godot
         {
             // The callable is passed by reference and a null control is passed as a null pointer;
             // how the native side treats it is not decided here.
-            EditorNativeCalls.godot_icall_2_478(MethodBind0, GodotObject.GetPtr((GodotObject)this), GodotObject.GetPtr((GodotObject)control), in callback);
+            EditorNativeCalls.godot_icall_2_478(MethodBind0, GodotObject.GetPtr(this), GodotObject.GetPtr(control), in callback);
         }
 
         /// <summary>
@@ -29,7 +29,7 @@ namespace Godot
         /// </summary>
         public void UnregisterSceneProvider(Control control)
         {
-            NativeCalls.godot_icall_1_56(MethodBind1, GodotObject.GetPtr((GodotObject)this), GodotObject.GetPtr((GodotObject)control));
+            NativeCalls.godot_icall_1_56(MethodBind1, GodotObject.GetPtr(this), GodotObject.GetPtr(control));
         }
 
         /// <summary>
@@ -37,7 +37,7 @@ namespace Godot
         /// </summary>
         public void SetPaintedScene(Node2D scene)
         {
-            NativeCalls.godot_icall_1_56(MethodBind2, GodotObject.GetPtr((GodotObject)this), GodotObject.GetPtr((GodotObject)scene));
+            NativeCalls.godot_icall_1_56(MethodBind2, GodotObject.GetPtr(this), GodotObject.GetPtr(scene));
         }
 
         /// <summary>
@@ -46,7 +46,7 @@ namespace Godot
         public Node2D GetPaintedScene()
         {
             // A null result stays null through the cast, which matches the documented null return.
-            return (Node2D)NativeCalls.godot_icall_0_53(MethodBind3, GodotObject.GetPtr((GodotObject)this));
+            return (Node2D)NativeCalls.godot_icall_0_53(MethodBind3, GodotObject.GetPtr(this));
         }
         /// <summary>
         /// Adapts a native signal emission to the typed handler; exactly one argument is required,
@@ -67,10 +67,9 @@ namespace Godot
         }
 
         /// <summary>
-        /// The node is passed as a GodotObject, giving the one argument that the trampoline checks
-        /// for.
+        /// The node is passed as the one argument that the trampoline checks for.
         /// </summary>
-        protected void EmitSignalScenePainted(Node2D node) => EmitSignal(SignalName.ScenePainted, [(GodotObject)node]);
+        protected void EmitSignalScenePainted(Node2D node) => EmitSignal(SignalName.ScenePainted, [node]);
         protected internal override unsafe bool InvokeGodotClassMethod(in godot_string_name method, NativeVariantPtrArgs args, out godot_variant ret)
         {
             return base.InvokeGodotClassMethod(method, args, out ret);
