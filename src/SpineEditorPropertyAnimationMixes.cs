@@ -61,14 +61,14 @@ namespace Godot
 		/// The index is passed to the native side unchecked; its range is enforced, if at all, by
 		/// the native editor.
 		/// </summary>
-		public void DeleteMix(int _UnnamedArg0)
+		public void DeleteMix(int index)
 		{
-			NativeCalls.godot_icall_1_37(MethodBind1, GodotObject.GetPtr(this), _UnnamedArg0);
+			NativeCalls.godot_icall_1_37(MethodBind1, GodotObject.GetPtr(this), index);
 		}
 
-		public void UpdateMixProperty(int _UnnamedArg0)
+		public void UpdateMixProperty(int index)
 		{
-			NativeCalls.godot_icall_1_37(MethodBind2, GodotObject.GetPtr(this), _UnnamedArg0);
+			NativeCalls.godot_icall_1_37(MethodBind2, GodotObject.GetPtr(this), index);
 		}
 
 		/// <inheritdoc/>
